@@ -1,0 +1,61 @@
+namespace CppCliCollection.Tests
+{
+    using System;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Xunit;
+
+    public class Form2Tests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T) form.Controls[name];
+        }
+
+        private static void Press(Control focused, char key)
+        {
+            // A WM_CHAR handed to the focused control; KeyPreview lets the form see it first.
+            Message message = Message.Create(focused.Handle, 0x0102, (IntPtr) key, IntPtr.Zero);
+            MethodInfo process = typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.Instance | BindingFlags.NonPublic);
+            process.Invoke(focused, new object[] { message });
+        }
+
+        [Fact]
+        public void OpensWithWhatItShowsFromTheResources()
+        {
+            using (Form2 form = new Form2())
+            {
+                Assert.False(string.IsNullOrWhiteSpace(Find<TextBox>(form, "TextBoxDescription").Text));
+                Assert.NotNull(Find<PictureBox>(form, "LogoPictureBox").Image);
+                Assert.NotNull(Find<PictureBox>(form, "pictureBox15").Image);
+                Assert.NotNull(form.Icon);
+            }
+        }
+
+        [Fact]
+        public void OkClosesIt()
+        {
+            using (Form2 form = new Form2())
+            {
+                form.Show();
+                Find<Button>(form, "Button1").PerformClick();
+                Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void EscapeClosesItAndAnotherKeyDoesNot()
+        {
+            using (Form2 form = new Form2())
+            {
+                form.Show();
+                Button button = Find<Button>(form, "Button1");
+                button.Focus();
+                Press(button, 'a');
+                Assert.True(form.Visible);
+                Press(button, '\x001b');
+                Assert.False(form.Visible);
+            }
+        }
+    }
+}
