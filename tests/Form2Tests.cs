@@ -1,6 +1,8 @@
 namespace CppCliCollection.Tests
 {
     using System;
+    using System.Diagnostics;
+    using System.IO;
     using System.Reflection;
     using System.Windows.Forms;
     using Xunit;
@@ -56,6 +58,28 @@ namespace CppCliCollection.Tests
                 Press(button, '\x001b');
                 Assert.False(form.Visible);
             }
+        }
+
+        [Fact]
+        public void BuyOnlineOpensTheStorePageInTheDefaultBrowser()
+        {
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("BROWSER_LOG", log);
+            using (Form2 form = new Form2())
+            {
+                LinkLabel link = Find<LinkLabel>(form, "linkLabel2");
+                MethodInfo clicked = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+                clicked.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            }
+            Stopwatch waited = Stopwatch.StartNew();
+            while (new FileInfo(log).Length == 0 && waited.Elapsed < TimeSpan.FromSeconds(10))
+            {
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.Equal(new[] { "https://store.example/instant/examples-collection" }, File.ReadAllLines(log));
+            File.Delete(log);
         }
     }
 }
