@@ -51,7 +51,7 @@ namespace CppCliCollection
         {
             // Escape reaches here before the focused control because KeyPreview is set; marking it
             // handled stops it from going further.
-            if (e.KeyChar == '\x001b')
+            if (e.KeyChar == (char) Keys.Escape)
             {
                 e.Handled = true;
                 this.Close();

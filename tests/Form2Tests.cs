@@ -55,7 +55,7 @@ namespace CppCliCollection.Tests
                 button.Focus();
                 Press(button, 'a');
                 Assert.True(form.Visible);
-                Press(button, '\x001b');
+                Press(button, (char) Keys.Escape);
                 Assert.False(form.Visible);
             }
         }
